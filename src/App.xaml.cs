@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace DrugaAplikacjaMvvm1
+{
+    public partial class App : Application
+    {
+    }
+}

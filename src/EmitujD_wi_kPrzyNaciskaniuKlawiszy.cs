@@ -1,0 +1,27 @@
+using System.Media;
+using System.Windows.Controls;
+using Microsoft.Xaml.Behaviors;
+
+namespace DrugaAplikacjaMvvm1
+{
+    public class EmitujDźwiękPrzyNaciskaniuKlawiszy : Behavior<TextBox>
+    {
+        private SoundPlayer sp;
+        protected override void OnAttached()
+        {
+            TextBox textBox = AssociatedObject;
+            textBox.TextChanged += textBox_TextChanged;
+            // The path is relative, so the wav file is looked up from the current working
+            // directory.
+            sp = new SoundPlayer(@"typewriter.wav");
+        }
+
+        /// <summary>
+        /// This fires on every text change, including changes pushed in through the binding.
+        /// </summary>
+        private void textBox_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            sp.Play();
+        }
+    }
+}
