@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Media;
 using System.Windows.Controls;
 using Microsoft.Xaml.Behaviors;
@@ -11,9 +13,8 @@ namespace DrugaAplikacjaMvvm1
         {
             TextBox textBox = AssociatedObject;
             textBox.TextChanged += textBox_TextChanged;
-            // The path is relative, so the wav file is looked up from the current working
-            // directory.
-            sp = new SoundPlayer(@"typewriter.wav");
+            // The wav file is looked up in the program's folder, whatever the working directory.
+            sp = new SoundPlayer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"typewriter.wav"));
         }
 
         /// <summary>

@@ -32,14 +32,19 @@ namespace DrugaAplikacjaMvvm1
         /// </summary>
         static void klawiszZmieniony(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            Key klawisz = GetKlawisz(d);
-
             if (d is Control)
             {
                 Control c = d as Control;
-                // The handler compares against the key captured at this change, not a later value.
-                c.PreviewKeyDown += (sender, _e) => { if (_e.Key == klawisz) c.Background = Brushes.Red; };
+                // One handler per control, which compares against the key set last.
+                c.PreviewKeyDown -= control_PreviewKeyDown;
+                c.PreviewKeyDown += control_PreviewKeyDown;
             }
+        }
+
+        static void control_PreviewKeyDown(object sender, KeyEventArgs e)
+        {
+            Control c = sender as Control;
+            if (e.Key == GetKlawisz(c)) c.Background = Brushes.Red;
         }
     }
 }

@@ -24,17 +24,22 @@ namespace DrugaAplikacjaMvvm1
         }
 
         /// <summary>
-        /// The window is read from AssociatedObject when the value changes, and each Click lambda
-        /// captures that window.
+        /// The same Click handler is taken off the old button and put on the new one, so only the
+        /// current button closes the window.
         /// </summary>
         static void zmianaPrzycisku(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var window = (d as PrzyciskZamykającyOkno).AssociatedObject;
+            var behavior = d as PrzyciskZamykającyOkno;
             if (e.OldValue != null)
-                (e.OldValue as Button).Click -= (sender, _e) => window.Close();
+                (e.OldValue as Button).Click -= behavior.przycisk_Click;
             if (e.NewValue != null)
-                (e.NewValue as Button).Click += (sender, _e) => window.Close();
+                (e.NewValue as Button).Click += behavior.przycisk_Click;
 
+        }
+
+        private void przycisk_Click(object sender, RoutedEventArgs e)
+        {
+            AssociatedObject.Close();
         }
     }
 }
