@@ -11,8 +11,7 @@ namespace DrugaAplikacjaMvvm1
         private SoundPlayer sp;
         protected override void OnAttached()
         {
-            TextBox textBox = AssociatedObject;
-            textBox.TextChanged += textBox_TextChanged;
+            AssociatedObject.TextChanged += textBox_TextChanged;
             // The wav file is looked up in the program's folder, whatever the working directory.
             sp = new SoundPlayer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"typewriter.wav"));
         }

@@ -32,9 +32,8 @@ namespace DrugaAplikacjaMvvm1
         /// </summary>
         static void klawiszZmieniony(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            if (d is Control)
+            if (d is Control c)
             {
-                Control c = d as Control;
                 // One handler per control, which compares against the key set last.
                 c.PreviewKeyDown -= control_PreviewKeyDown;
                 c.PreviewKeyDown += control_PreviewKeyDown;
